@@ -163,7 +163,7 @@ namespace Grade {
             new FrmCadSite(this).Show();
         }
 
-        private void BtnCadastrarPremio_Click(object sender, EventArgs e) {
+        private void CadastraPremio() {
             new FrmPremio(this).Show();
         }
 
@@ -226,7 +226,7 @@ namespace Grade {
 
         }
 
-        private void BtnEditarPremio_Click(object sender, EventArgs e) {
+        private void EditaPremio() {
             if (GridPremios.SelectedCells.Count > 0) {
                 FrmPremio frm = new FrmPremio(this) {
                     Text = "Editar prêmio"
@@ -272,7 +272,7 @@ namespace Grade {
             } else { MessageBox.Show("Selecione a linha do site que quer excluir"); }
         }
 
-        private void BtnExcluirPremio_Click(object sender, EventArgs e) {
+        private void ExcluiPremio() {
             if (GridPremios.SelectedCells.Count > 0) {
                 int Linha = GridPremios.SelectedCells[0].RowIndex;
 
@@ -434,6 +434,31 @@ namespace Grade {
                 }
                 MessageBox.Show($@"{cont} linhas exportadas com sucesso!");
             }
+        }
+
+        // Duplo clique num torneio: mais uma entrada e o buy-in debitado do bankroll do site
+        public void ImportaPremiosDoTorneio() {
+            if (GridGrade.SelectedCells.Count == 0) return;
+            DataGridViewRow linha = GridGrade.Rows[GridGrade.SelectedCells[0].RowIndex];
+            FuncoesSqlite.UpdateEntradasTorneio(new modelos.Torneio {
+                Id = int.Parse(linha.Cells[0].Value.ToString()),
+                Entradas = (int)(linha.Cells[19].Value as long? ?? 0) + 1
+            });
+            DataTable dtBR = FuncoesSqlite.ConsultaSQL($"SELECT Id FROM BR WHERE Nome = '{linha.Cells[3].Value.ToString().Replace("'", "''")}'");
+            if (dtBR.Rows.Count > 0) {
+                FuncoesSqlite.UpdateSaldoBR(new modelos.BR {
+                    Id = Convert.ToInt32(dtBR.Rows[0]["Id"]),
+                    Buyin = Convert.ToDecimal(linha.Cells[5].Value),
+                    Torneios = 1
+                });
+            }
+            AtualizaGradeTorneios();
+            AtualizaGradeBR();
+            AtualizaTotaisBR();
+        }
+
+        public void DuploCliqueBr() {
+            BtnEditarSite_Click(GridBR, EventArgs.Empty);
         }
 
     }

@@ -8,7 +8,7 @@ using CheckComboBoxTest;
 using Grade.modelos;
 using Grade.Properties;
 using static Grade.Botoes;
-using static Grade.Sqlite;
+using static Grade.FuncoesSqlite;
 using static Grade.Utilitarios;
 
 namespace Grade
@@ -1658,179 +1658,16 @@ namespace Grade
 
 
 
-        #region Atributos
-
-        private Button BtnCadastrarTorneio;
-        private Button BtnEditarTorneio;
-        private Button BtnExcluirTorneio;
-        private Label LblSite;
-        private Button BtnImportarTorneios;
-        private CheckBox CbxSite0;
-        private CheckBox CbxSite1;
-        private CheckBox CbxSite3;
-        private CheckBox CbxSite2;
-        private CheckBox CbxSite4;
-        private CheckBox CbxSite9;
-        private CheckBox CbxSite8;
-        private CheckBox CbxSite7;
-        private CheckBox CbxSite6;
-        private CheckBox CbxSite5;
-        private DataGridView GridGrade;
-        private Label LblInicio;
-        private TextBox TxtInicio;
-        private System.Windows.Forms.ComboBox CbxDiaSemana;
-        private System.Windows.Forms.ComboBox CbxFiltroSites;
-        private Label LblFiltroSite;
-        private Panel PainelFiltros;
-        private System.Windows.Forms.ComboBox CbxFiltroPessoal;
-        private Label LblFiltroGarantido;
-        private TextBox TxtFiltroGarantidoMax;
-        private CheckedComboBox ChkCbxFiltroPrioridade;
-        private TextBox TxtFiltroGarantidoMin;
-        private CheckedComboBox ChkCbxFiltroEstrutura;
-        private Label LblFiltroField;
-        private CheckedComboBox ChkCbxFiltroVelocidade;
-        private TextBox TxtFiltroFieldMax;
-        private TextBox TxtFiltroFieldMin;
-        private Label LblFiltroBuyin;
-        private TextBox TxtFiltroBuyinMax;
-        private TextBox TxtFiltroBuyinMin;
-        private PictureBox ImgFiltroLimpa;
-        private PictureBox ImgFiltro;
-        private Label LblFiltroVelocidade;
-        private Label LblFiltroPrioridade;
-        private Label LblFiltroEstrutura;
-        private Button BtnExportarTorneios;
-        private PictureBox ImgAtualiza;
-        private PictureBox ImgConfigCores;
-        private Label LblAvisoConsultaVazia;
-        private PictureBox ImgSomaHora;
-        private PictureBox ImgSubtraiHora;
-        private PictureBox ImgSobre;
-        private PictureBox ImgFiltroApagar;
-        private PictureBox ImgFiltroSalvar;
-        private DataGridView GridBR;
-        private Label LblAvisoConsultaVaziaBR;
-        private Button BtnCadastrarSite;
-        private Button BtnEditarSite;
-        private Button BtnExcluirSite;
-        private Button BtnFimGrind;
-        private TextBox TxtBRtotal;
-        private Label LblBRtotal;
-        private Label LblTotais;
-        private TextBox TxtBuyinTotal;
-        private Label LblBuyinTotal;
-        private Label LblSaldoTotal;
-        private TextBox TxtSaldoTotal;
-        private Label LblAtualTotal;
-        private TextBox TxtAtualTotal;
-        private Label LblTorneiosTotal;
-        private TextBox TxtTorneiosTotal;
-        private Label LblBuyinMedio;
-        private TextBox TxtBuyinMedio;
-        private Label LblFieldMedio;
-        private TextBox TxtFieldMedio;
-        private Label LblPremios;
-        private DataGridView GridPremios;
-        private Label LblAvisoConsultaVaziaPremio;
-        private Button BtnExcluirPremio;
-        private Button BtnEditarPremio;
-        private Button BtnCadastrarPremio;
-        private BindingSource torneioBindingSource;
-        private BindingSource bRBindingSource;
-        private BindingSource premioBindingSource;
-        private DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn nomeDataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn bankrollDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn buyinDataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn saldoDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn atualDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn torneiosDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn idDataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn idTorneioDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn nomeDataGridViewTextBoxColumn2;
-        private DataGridViewTextBoxColumn posicaoDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn valorDataGridViewTextBoxColumn;
-        private DataGridViewCheckBoxColumn FT;
-        private DataGridViewTextBoxColumn Site;
-        private Button BtnReset;
-        private DataGridViewTextBoxColumn Id;
-        private DataGridViewTextBoxColumn inicioDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn Fim;
-        private DataGridViewTextBoxColumn siteDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn nomeDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn buyinDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn blindsDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn fieldDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn estruturaDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn prioridadeDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn velocidadeDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn garantidoDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn segDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn terDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn quaDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn quiDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn sexDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn sabDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn domDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn Entradas;
-
-        #endregion
 
 
 
         #region Métodos Formulário
-
-        private void InicializaAplicativo() {
-            CriaTabelaTorneio();
-            CriaTabelaPremios();
-            CriaTabelaBr();
-            txtBusca = "";
-
-            CarregaConfigCoresBase();
-
-            // Ordena as colunas dos DataGridView
-            GridGrade.Sort(GridGrade.Columns[1], System.ComponentModel.ListSortDirection.Ascending);
-            GridBR.Sort(GridBR.Columns[1], System.ComponentModel.ListSortDirection.Ascending);
-            GridPremios.Sort(GridPremios.Columns[3], System.ComponentModel.ListSortDirection.Ascending);
-
-            // Carrega grids do arquivo Json
-            import = Json.ImportarDeJson();
-            if (!import.Estruturas.Any()) {
-                CarregaFiltroDinamico();
-            } else {
-                CarregaGrids();
-            }
-
-            // Carrega Sites
-            CarregaSitesMarcados();
-            LblFiltroSite.Text = VerificaQtdSitesMarcados() <= 3 ? ObtemTextoSitesChecados() : "Sites (" + VerificaQtdSitesMarcados() + ")";
-
-            // Carrega Dias da Semana
-            DiaDaSemana = ((int)DateTime.Today.DayOfWeek + 6) % 7;
-            CbxDiaSemana.SelectedIndex = DiaDaSemana;
-            DiaDaSemanaAnt = DiaDaSemana;
-
-            // Carrega Hora
-            TxtInicio.Text = DateTime.Now.ToString("HH:mm");
-
-            // Ativa painel de filtros para montar lista de estruturas e prioridades 
-            PainelFiltros.Enabled = true;
-
-            // Carrega Filtros Dinamicos
-            CarregaFiltroDinamicoComBasePeloDatagridview();
-
-            // Carrega configurações de Backup
-            CarregaTelaConfigBackup();
-        }
 
         #endregion
 
 
 
         #region Métodos Eventos
-
-        private void FrmPrincipal_Load(object sender, EventArgs e) => InicializaAplicativo();
 
         private void ImgSubtraiHora_Click(object sender, EventArgs e) => SubtraiIntervaloManual();
 
@@ -1875,53 +1712,6 @@ namespace Grade
             }
         }
 
-        private void BtnImportarTorneios_Click(object sender, EventArgs e) {
-            FrmImportarTorneios frm = new FrmImportarTorneios();
-            frm.ShowDialog();
-        }
-
-        private void BtnCadastrarTorneio_Click(object sender, EventArgs e) {
-            FrmCadastrarTorneio frm = new FrmCadastrarTorneio(Id: import.Id, Inicio: null, Fim: null, Site: null, Nome: null, Buyin: null, Blinds: null, Field: null, Estrutura: null, Prioridade: null, Garantido: null, Velocidade: null, FT: null);
-            frm.ShowDialog();
-            LimpaFiltros();
-            CarregaFiltroDinamico();
-        }
-
-        private void BtnEditarTorneio_Click(object sender, EventArgs e)
-        {
-            if (GridGrade.SelectedCells.Count > 0)
-            {
-                // Capturar a linha do Datagridview.SelectedCells.FirstOrDefault().OwningRow;
-                DataGridViewRow selectedRecord = GridGrade.SelectedCells.Cast<DataGridViewCell>().FirstOrDefault().OwningRow;
-                var linha = Convert.ToInt32(selectedRecord.Cells["Id"].Value);
-                // Recuperar o Objeto torneio
-                var torneio = import.Torneios.Find(x => x.Id == linha);
-                if (torneio != null)
-                {
-                    FrmCadastrarTorneio frm = new FrmCadastrarTorneio(torneio.Id, torneio.Site, torneio.Nome, torneio.Buyin, torneio.Blinds, torneio.Field, torneio.Estrutura, torneio.Prioridade, torneio.Garantido, torneio.Velocidade, torneio.FT, torneio.Seg, torneio.Ter, torneio.Qua, torneio.Qui, torneio.Sex, torneio.Sab, torneio.Dom, torneio.Inicio, torneio.Fim);
-                    frm.ShowDialog();
-                }
-            }
-        }
-
-        private void BtnExcluirTorneio_Click(object sender, EventArgs e)
-        {
-            if (GridGrade.SelectedCells.Count > 0)
-            {
-                // Capturar a linha do Datagridview
-                DataGridViewRow selectedRecord = GridGrade.SelectedCells.Cast<DataGridViewCell>().FirstOrDefault().OwningRow;
-                var linha = Convert.ToInt32(selectedRecord.Cells["Id"].Value);
-                // Recuperar o Objeto torneio
-                var torneio = import.Torneios.Find(x => x.Id == linha);
-                if (torneio != null)
-                {
-                    FrmExcluirTorneio frm = new FrmExcluirTorneio(torneio.Id);
-                    frm.ShowDialog();
-                }
-
-            }
-        }
-
         private void CbxFiltroSites_SelectedValueChanged(object sender, EventArgs e) => AtualizaFiltros();
 
         private void CbxFiltroPessoal_SelectedValueChanged(object sender, EventArgs e) => AtualizaFiltros();
@@ -1957,16 +1747,6 @@ namespace Grade
         private void TxtFiltroGarantidoMax_KeyPress(object sender, KeyPressEventArgs e) => e.Handled = VerificaEhNumeroOuVirgula(e);
 
         private void ImgFiltroLimpa_Click(object sender, EventArgs e) => LimpaFiltros();
-
-        private void ImgFiltroSalvar_Click(object sender, EventArgs e) {
-            FrmFiltroSalvar frm = new FrmFiltroSalvar();
-            frm.ShowDialog();
-        }
-
-        private void ImgFiltroApagar_Click(object sender, EventArgs e) {
-            FrmFiltroApagar frm = new FrmFiltroApagar();
-            frm.ShowDialog();
-        }
 
         private void ImgFiltro_MouseHover(object sender, EventArgs e) => MostraTooltip(sender, Aviso.Filtros);
 
@@ -2012,61 +1792,6 @@ namespace Grade
 
         private void GridGrade_CellDoubleClick(object sender, DataGridViewCellEventArgs e) => ImportaPremiosDoTorneio();
 
-        private void BtnCadastrarSite_Click(object sender, EventArgs e) {
-            FrmCadastrarSite frm = new FrmCadastrarSite();
-            frm.ShowDialog();
-        }
-
-        private void BtnEditarSite_Click(object sender, EventArgs e) {
-            if (GridBR.SelectedCells.Count > 0) {
-                // Capturar a linha do Datagridview
-                DataGridViewRow Linha = GridBR.Rows[GridBR.SelectedCells[0].RowIndex];
-                var linha = Convert.ToInt32(Linha.Cells["idDataGridViewTextBoxColumn"].Value);
-                // Recuperar o Objeto site
-                var site = import.BRs.Find(x => x.Id == linha);
-                if (site != null) {
-                    FrmCadastrarSite frm = new FrmCadastrarSite(site.Id);
-                    frm.ShowDialog();
-                }
-            }
-        }
-
-        private void BtnExcluirSite_Click(object sender, EventArgs e) {
-            FrmExcluirSite frm = new FrmExcluirSite();
-            frm.ShowDialog();
-        }
-
-        private void BtnFimGrind_Click(object sender, EventArgs e) => LimpaBr();
-
-        private async void BtnReset_Click(object sender, EventArgs e) {
-            var result = MessageBox.Show(@"Esta ação apaga todos os torneios e sites cadastrados no programa. Esta ação não pode ser revertida. Clique em OK para confirmar.", @"REINICIAR PROGRAMA", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
-
-            if (result == DialogResult.OK) {
-                DeletaJson();
-                DeletaBancoSqlite();
-                TxtBRtotal.Text = "-";
-                TxtBuyinTotal.Text = "-";
-                TxtSaldoTotal.Text = "-";
-                TxtAtualTotal.Text = "-";
-                TxtTorneiosTotal.Text = "-";
-                TxtFieldMedio.Text = "-";
-                TxtBuyinMedio.Text = "-";
-            } else { return; }
-
-            BtnReset.Visible = false;
-            await Task.Delay(1000);
-        }
-        private void LimpaBr() {
-            TxtBRtotal.Text = "-";
-            TxtBuyinTotal.Text = "-";
-            TxtSaldoTotal.Text = "-";
-            TxtAtualTotal.Text = "-";
-            TxtTorneiosTotal.Text = "-";
-            TxtFieldMedio.Text = "-";
-            TxtBuyinMedio.Text = "-";
-            ApagaTodosSitesBr();
-        }
-
         private void GridBR_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) => MudaCorLinhaBr(sender, e);
 
         private void GridBR_DoubleClick(object sender, EventArgs e) => DuploCliqueBr();
@@ -2075,17 +1800,7 @@ namespace Grade
 
         private void ImgAtualiza_MouseHover(object sender, EventArgs e) => MostraTooltip(sender, Aviso.Atualiza);
 
-        private void ImgConfigCores_Click(object sender, EventArgs e) {
-            FrmConfigCores frm = new FrmConfigCores();
-            frm.ShowDialog();
-        }
-
         private void ImgConfigCores_MouseHover(object sender, EventArgs e) => MostraTooltip(sender, Aviso.Cores);
-
-        private void ImgSobre_Click(object sender, EventArgs e) {
-            FrmSobre frm = new FrmSobre();
-            frm.ShowDialog();
-        }
 
         private void GridPremios_DoubleClick(object sender, EventArgs e) => EditaPremio();
 
@@ -2094,11 +1809,6 @@ namespace Grade
         private void BtnEditarPremio_Click(object sender, EventArgs e) => EditaPremio();
 
         private void BtnExcluirPremio_Click(object sender, EventArgs e) => ExcluiPremio();
-
-        private void BtnExportarTorneios_Click(object sender, EventArgs e) {
-            FrmExportarTorneios frm = new FrmExportarTorneios();
-            frm.ShowDialog();
-        }
 
         #endregion
 

@@ -8,7 +8,7 @@ namespace Grade
 {
   partial class FrmPrincipal
   {
-    private void ImgFiltroLimpa_Click(object sender, EventArgs e)
+    private void LimpaFiltros()
     {
       Globais.atualizarConsultaGrade = false;
       CbxFiltroPessoal.Text = "Sem filtro";
@@ -32,7 +32,7 @@ namespace Grade
       AtualizaGradeTorneios();
     }
 
-    private void ImgAtualiza_Click(object sender, EventArgs e)
+    private void Atualiza()
     {
         CbxDiaSemana.Text = DateTime.Now.Hour <= DateTime.Today.AddMinutes(Globais.Atraso).Hour
             ? DateTime.Now.AddDays(-1).ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "") 
@@ -117,7 +117,7 @@ namespace Grade
         }
     }
 
-    private void ImgSomaHora_Click(object sender, EventArgs e)
+    private void SomaIntervaloManual()
     {
         if (MessageBox.Show("Você deve deixar selecionados na lista de sites ao lado apenas os sites que deseja atualizar o horário." +
             "\nConfirma a altreração para os sites selecionados?", "Somar 1 hora aos torneios",
@@ -129,7 +129,7 @@ namespace Grade
         }
     }
 
-    private void ImgSubtraiHora_Click(object sender, EventArgs e)
+    private void SubtraiIntervaloManual()
     {
         if (MessageBox.Show("Você deve deixar selecionados na lista de sites ao lado apenas os sites que deseja atualizar o horário." +
             "\nConfirma a altreração para os sites selecionados?", "Subtrair 1 hora dos torneios",
@@ -543,6 +543,100 @@ namespace Grade
                 }
             }
         }
+    }
+    public int DiaDaSemana;
+    public int DiaDaSemanaAnt;
+    private bool inicioValido;
+    private string filtroSitesAnt = "";
+    private string filtroPessoalAnt = "Sem filtro";
+
+    // O início só vale quando é uma hora inteira hh:mm
+    public void AtualizaInicio()
+    {
+        inicioValido = Utilitarios.ConvertHoraEmMinutos(TxtInicio.Text) >= 0;
+    }
+
+    public void AtualizaTudo()
+    {
+        if (inicioValido && FiltrosValidos())
+        {
+            AtualizaGradeTorneios();
+        }
+    }
+
+    private bool FiltrosValidos()
+    {
+        return new[] { TxtFiltroBuyinMin, TxtFiltroBuyinMax }.All(txt => txt.Text == "" || decimal.TryParse(txt.Text, out _))
+            && new[] { TxtFiltroFieldMin, TxtFiltroFieldMax, TxtFiltroGarantidoMin, TxtFiltroGarantidoMax }.All(txt => txt.Text == "" || int.TryParse(txt.Text, out _));
+    }
+
+    public void ValidaBuyinMin() => AtualizaTudo();
+
+    public void ValidaBuyinMax() => AtualizaTudo();
+
+    public void ValidaFieldMin() => AtualizaTudo();
+
+    public void ValidaFieldMax() => AtualizaTudo();
+
+    public void ValidaGarantidoMin() => AtualizaTudo();
+
+    public void ValidaGarantidoMax() => AtualizaTudo();
+
+    public void AtualizaFiltros()
+    {
+        if (CbxFiltroPessoal.Text != filtroPessoalAnt)
+        {
+            filtroPessoalAnt = CbxFiltroPessoal.Text;
+            if (CbxFiltroPessoal.Text != "Sem filtro" && File.Exists("dados.sqlite"))
+            {
+                AplicaFiltroPessoal();
+            }
+        }
+
+        if (CbxFiltroSites.Text != filtroSitesAnt)
+        {
+            filtroSitesAnt = CbxFiltroSites.Text;
+            Globais.atualizarConsultaGrade = false;
+            for (var i = 0; i < 10; i++)
+            {
+                var cb = (CheckBox)Controls["CbxSite" + i];
+                if (cb.Visible)
+                    cb.Checked = CbxFiltroSites.Text == "Todos" || cb.Text == CbxFiltroSites.Text;
+            }
+            Globais.atualizarConsultaGrade = true;
+        }
+
+        AtualizaTudo();
+    }
+
+    private void AplicaFiltroPessoal()
+    {
+        var dtFiltro = FuncoesSqlite.ConsultaSQL("SELECT * FROM Filtros WHERE Apelido = '" + CbxFiltroPessoal.Text.Replace("'", "''") + "'");
+        if (dtFiltro.Rows.Count == 0)
+            return;
+        var filtro = dtFiltro.Rows[0];
+        Globais.atualizarConsultaGrade = false;
+        TxtFiltroBuyinMin.Text = filtro["BuyinMin"].ToString();
+        TxtFiltroBuyinMax.Text = filtro["BuyinMax"].ToString();
+        TxtFiltroFieldMin.Text = filtro["FieldMin"].ToString();
+        TxtFiltroFieldMax.Text = filtro["FieldMax"].ToString();
+        TxtFiltroGarantidoMin.Text = filtro["GarantidoMin"].ToString();
+        TxtFiltroGarantidoMax.Text = filtro["GarantidoMax"].ToString();
+        MarcaFiltro(ChkCbxFiltroEstrutura, filtro["Estrutura"].ToString());
+        MarcaFiltro(ChkCbxFiltroPrioridade, filtro["Prioridade"].ToString());
+        MarcaFiltro(ChkCbxFiltroVelocidade, filtro["Velocidade"].ToString());
+        CbxFiltroSites.Text = filtro["Sites"].ToString();
+        Globais.atualizarConsultaGrade = true;
+    }
+
+    static void MarcaFiltro(CheckedComboBox ckcbx, string valor)
+    {
+        var marcados = valor.Split(new[] { ckcbx.ValueSeparator }, StringSplitOptions.None);
+        for (int i = 0; i < ckcbx.Items.Count; i++)
+        {
+            ckcbx.SetItemChecked(i, marcados.Contains(ckcbx.Items[i].ToString()));
+        }
+        ckcbx.Text = valor;
     }
   }
 }

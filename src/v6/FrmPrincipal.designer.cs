@@ -58,8 +58,8 @@ namespace Grade
         {
           Apelido = texto,
           Sites = CbxFiltroSites.Text,
-          BuyinMin = string.IsNullOrEmpty(TxtFiltroBuyinMin.Text) ? 0 : decimal.Parse(TxtFiltroBuyinMin.Text, System.Globalization.CultureInfo.InvariantCulture),
-          BuyinMax = string.IsNullOrEmpty(TxtFiltroBuyinMax.Text) ? 0 : decimal.Parse(TxtFiltroBuyinMax.Text, System.Globalization.CultureInfo.InvariantCulture),
+          BuyinMin = string.IsNullOrEmpty(TxtFiltroBuyinMin.Text) ? 0 : decimal.Parse(TxtFiltroBuyinMin.Text),
+          BuyinMax = string.IsNullOrEmpty(TxtFiltroBuyinMax.Text) ? 0 : decimal.Parse(TxtFiltroBuyinMax.Text),
           FieldMin = string.IsNullOrEmpty(TxtFiltroFieldMin.Text) ? 0 : int.Parse(TxtFiltroFieldMin.Text, System.Globalization.CultureInfo.InvariantCulture),
           FieldMax = string.IsNullOrEmpty(TxtFiltroFieldMax.Text) ? 0 : int.Parse(TxtFiltroFieldMax.Text, System.Globalization.CultureInfo.InvariantCulture),
           Estrutura = ChkCbxFiltroEstrutura.Text,
@@ -593,7 +593,7 @@ namespace Grade
             }
         }
 
-        if (CbxFiltroSites.Text != filtroSitesAnt)
+        if (CbxFiltroSites.Text != filtroSitesAnt && CbxFiltroSites.Items.Contains(CbxFiltroSites.Text))
         {
             filtroSitesAnt = CbxFiltroSites.Text;
             Globais.atualizarConsultaGrade = false;

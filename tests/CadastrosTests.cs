@@ -143,6 +143,14 @@ namespace Grade.Tests
             torneio.CbxSiteTorneio.Text = "PS";
             torneio.ChkSegTorneio.Checked = true;
             Assert.Equal(new[] { "Preencha os campos em vermelho e pelo menos um dia da semana" }, Respondendo(torneio.BtnSalvar.PerformClick));
+            // buy-in ou blinds que não são número (só a vírgula, texto colado) também
+            torneio.CbxEstruturaTorneio.Text = torneio.CbxPrioridadeTorneio.Text = torneio.CbxVelocidadeTorneio.Text = "Turbo";
+            foreach (var (buyin, blinds) in new[] { (",", ""), ("10", "dez") })
+            {
+                (torneio.TxtBuyinTorneio.Text, torneio.TxtBlindsTorneio.Text) = (buyin, blinds);
+                Assert.Equal(new[] { "Preencha os campos em vermelho e pelo menos um dia da semana" }, Respondendo(torneio.BtnSalvar.PerformClick));
+            }
+            Assert.Equal(1L, Valor("SELECT COUNT(*) FROM Torneios"));
             Consulta(frm, "Seg", "19:00");
             Seleciona(frm.GridGrade, 0);
             Clica(frm, "BtnEditarTorneio_Click");
@@ -164,8 +172,11 @@ namespace Grade.Tests
             Seleciona(frm.GridBR, 0);
             Clica(frm, "BtnEditarSite_Click");
             var site = Aberto<FrmCadSite>();
-            site.TxtBR.Text = "";
-            Assert.Equal(new[] { "Informe o site e bankroll para alterar" }, Respondendo(site.BtnCadastrar.PerformClick));
+            foreach (var bankroll in new[] { "", "," })
+            {
+                site.TxtBR.Text = bankroll;
+                Assert.Equal(new[] { "Informe o site e bankroll para alterar" }, Respondendo(site.BtnCadastrar.PerformClick));
+            }
         }
     }
 }

@@ -73,6 +73,11 @@ namespace Grade.Tests
             frm.TxtFiltroBuyinMax.Text = ",";
             Campo<CheckBox>(frm, "CbxSite0").Checked = false;
             Assert.Equal("Cedo,Tarde", Linhas(frm));
+            // nem ao entrar num torneio, que atualiza a grade, nem ao salvar o filtro
+            Seleciona(frm.GridGrade, 0);
+            Chama(frm, "GridGrade_CellDoubleClick", frm.GridGrade, new DataGridViewCellEventArgs(4, 0));
+            Assert.Empty(Respondendo(() => Clica(frm, "ImgFiltroSalvar_Click"), dialogo: Apelido("virgula")));
+            Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Filtros"));
             frm.TxtFiltroBuyinMax.Text = "10";
             frm.TxtFiltroFieldMin.Text = "200";
             Campo<CheckBox>(frm, "CbxSite0").Checked = true;

@@ -94,8 +94,10 @@ namespace Grade.Tests
             Consulta(frm, "Qua", "09:00");
             Assert.Equal(33, frm.GridGrade.Rows.Count);
 
-            // nada a mostrar: o aviso em vermelho
+            // nada a mostrar: o aviso em vermelho, também com uma linha que não a primeira aberta para edição
             Assert.False(Campo<Label>(frm, "LblAvisoConsultaVazia").Visible);
+            Seleciona(frm.GridGrade, 1);
+            Clica(frm, "BtnEditarTorneio_Click");
             Consulta(frm, "Qui", "09:00");
             Assert.Equal("", Linhas(frm));
             Assert.True(Campo<Label>(frm, "LblAvisoConsultaVazia").Visible);

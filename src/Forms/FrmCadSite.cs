@@ -77,7 +77,7 @@ namespace Grade
 
         private bool Valida()
         {
-            if (string.IsNullOrEmpty(CbxSite.Text) || string.IsNullOrEmpty(TxtBR.Text))
+            if (string.IsNullOrEmpty(CbxSite.Text) || !decimal.TryParse(TxtBR.Text, out _))
             {
                 return false;
             }

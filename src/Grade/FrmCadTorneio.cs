@@ -157,7 +157,8 @@ namespace Grade
         private bool Valida()
         {
             if (string.IsNullOrEmpty(CbxSiteTorneio.Text) ||
-                string.IsNullOrEmpty(TxtBuyinTorneio.Text) ||
+                !decimal.TryParse(TxtBuyinTorneio.Text, out _) ||
+                (!string.IsNullOrEmpty(TxtBlindsTorneio.Text) && !decimal.TryParse(TxtBlindsTorneio.Text, out _)) ||
                 string.IsNullOrEmpty(CbxEstruturaTorneio.Text) ||
                 string.IsNullOrEmpty(CbxPrioridadeTorneio.Text) ||
                 string.IsNullOrEmpty(CbxVelocidadeTorneio.Text) ||

@@ -52,7 +52,7 @@ namespace Grade
     } 
     else 
     {
-      if (!string.IsNullOrEmpty(texto))
+      if (!string.IsNullOrEmpty(texto) && FiltrosValidos())
       {
         FuncoesSqlite.AddFiltro(new modelos.Filtro
         {
@@ -148,7 +148,7 @@ namespace Grade
 
     public void AtualizaGradeTorneios()
     {
-        if (File.Exists("dados.sqlite") && Globais.atualizarConsultaGrade)
+        if (File.Exists("dados.sqlite") && Globais.atualizarConsultaGrade && FiltrosValidos())
         {
             LblAvisoConsultaVazia.Visible = false;
             bool ordemDia = false;
@@ -233,7 +233,7 @@ namespace Grade
             var dtGridGrade = FuncoesSqlite.ConsultaSQL(sql);
 
             GridGrade.DataSource = dtGridGrade;
-            if (Globais.LinhaGrid != 0)
+            if (Globais.LinhaGrid != 0 && GridGrade.Rows.Count > 0)
             {
                 GridGrade.Rows[0].Cells[1].Selected = false;
                 Globais.LinhaGrid = 0;

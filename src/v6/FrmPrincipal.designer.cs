@@ -558,7 +558,7 @@ namespace Grade
 
     public void AtualizaTudo()
     {
-        if (inicioValido && FiltrosValidos())
+        if (inicioValido)
         {
             AtualizaGradeTorneios();
         }

@@ -20,8 +20,8 @@ namespace Grade
             DataGridViewCellStyle BRGridAlternatingRowsDefaultCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle BRGridColumnHeadersDefaultCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle BRGridDefaultCellStyle = new DataGridViewCellStyle();
-            DataGridViewCellStyle cellStyle5 = new DataGridViewCellStyle();
-            DataGridViewCellStyle cellStyle6 = new DataGridViewCellStyle();
+            DataGridViewCellStyle BRGridRowHeadersDefaultCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle premioGridColumnHeadersDefaultCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle gridAlternatingRowsDefaultCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle gridColumnHeadersDefaultCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle gridDefaultCellStyle = new DataGridViewCellStyle();
@@ -29,7 +29,7 @@ namespace Grade
             DataGridViewCellStyle premioGridRowHeadersDefaultCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle premioGridDefaultCellStyle = new DataGridViewCellStyle();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmPrincipal));
-            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle entradasDefaultCellStyle = new DataGridViewCellStyle();
 
             this.BtnCadastrarTorneio = new Button();
             this.BtnEditarTorneio = new Button();
@@ -572,8 +572,8 @@ namespace Grade
             // Entradas
             // 
             this.Entradas.DataPropertyName = "Entradas";
-            dataGridViewCellStyle2.NullValue = "0";
-            this.Entradas.DefaultCellStyle = dataGridViewCellStyle2;
+            entradasDefaultCellStyle.NullValue = "0";
+            this.Entradas.DefaultCellStyle = entradasDefaultCellStyle;
             this.Entradas.HeaderText = "Entradas";
             this.Entradas.Name = "Entradas";
             this.Entradas.Width = 70;
@@ -1070,14 +1070,14 @@ namespace Grade
             this.GridBR.Location = new Point(1278, 214);
             this.GridBR.Name = "GridBR";
             this.GridBR.ReadOnly = true;
-            cellStyle5.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            cellStyle5.BackColor = System.Drawing.SystemColors.Control;
-            cellStyle5.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point);
-            cellStyle5.ForeColor = System.Drawing.SystemColors.WindowText;
-            cellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            cellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            cellStyle5.WrapMode = DataGridViewTriState.True;
-            this.GridBR.RowHeadersDefaultCellStyle = cellStyle5;
+            BRGridRowHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            BRGridRowHeadersDefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+            BRGridRowHeadersDefaultCellStyle.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point);
+            BRGridRowHeadersDefaultCellStyle.ForeColor = System.Drawing.SystemColors.WindowText;
+            BRGridRowHeadersDefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            BRGridRowHeadersDefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            BRGridRowHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            this.GridBR.RowHeadersDefaultCellStyle = BRGridRowHeadersDefaultCellStyle;
             this.GridBR.RowHeadersVisible = false;
             this.GridBR.RowTemplate.Height = 25;
             this.GridBR.RowTemplate.Resizable = DataGridViewTriState.True;
@@ -1392,14 +1392,14 @@ namespace Grade
             this.GridPremios.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
             this.GridPremios.BackgroundColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.GridPremios.BorderStyle = BorderStyle.None;
-            cellStyle6.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            cellStyle6.BackColor = System.Drawing.SystemColors.Control;
-            cellStyle6.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point);
-            cellStyle6.ForeColor = System.Drawing.SystemColors.WindowText;
-            cellStyle6.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            cellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            cellStyle6.WrapMode = DataGridViewTriState.True;
-            this.GridPremios.ColumnHeadersDefaultCellStyle = cellStyle6;
+            premioGridColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            premioGridColumnHeadersDefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+            premioGridColumnHeadersDefaultCellStyle.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point);
+            premioGridColumnHeadersDefaultCellStyle.ForeColor = System.Drawing.SystemColors.WindowText;
+            premioGridColumnHeadersDefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            premioGridColumnHeadersDefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            premioGridColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            this.GridPremios.ColumnHeadersDefaultCellStyle = premioGridColumnHeadersDefaultCellStyle;
             this.GridPremios.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.GridPremios.Columns.AddRange(new DataGridViewColumn[] {
             this.idDataGridViewTextBoxColumn1,
@@ -1790,7 +1790,7 @@ namespace Grade
 
         private void GridGrade_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) => MudaCorLinha(sender, e);
 
-        private void GridGrade_CellDoubleClick(object sender, DataGridViewCellEventArgs e) => ImportaPremiosDoTorneio();
+        private void GridGrade_CellDoubleClick(object sender, DataGridViewCellEventArgs e) => RegistraEntradaNoTorneio();
 
         private void GridBR_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) => MudaCorLinhaBr(sender, e);
 

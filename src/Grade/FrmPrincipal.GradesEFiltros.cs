@@ -156,20 +156,20 @@ namespace Grade
             var inicio = TxtInicio.Text.Replace("'", "''");
             if (CbxDiaSemana.Text != "Todos")
             {
-              var temp = DateTime.Parse(TxtInicio.Text).AddMinutes(Globais.Atraso + Globais.HorasFrente);
-              var fim = TimeSpan.Parse(temp.ToString("HH:mm"));
-              TimeSpan timeSpan = TimeSpan.Parse(DateTime.Parse("00:00").AddMinutes(Globais.Atraso + Globais.HorasFrente).ToString("HH:mm"));
-              if (fim < timeSpan)
+              var limite = DateTime.Parse(TxtInicio.Text).AddMinutes(Globais.Atraso + Globais.HorasFrente);
+              var fim = TimeSpan.Parse(limite.ToString("HH:mm"));
+              TimeSpan janela = TimeSpan.Parse(DateTime.Parse("00:00").AddMinutes(Globais.Atraso + Globais.HorasFrente).ToString("HH:mm"));
+              if (fim < janela)
               {
                 sql += 
                     $", CASE WHEN Inicio <= '12:00' THEN 1 ELSE 0 END AS OrdemDia " +
                         $"FROM Torneios " +
-                        $"WHERE ((Inicio >= '{inicio}' AND {CbxDiaSemana.Text} = 1) OR (Inicio <= '{temp:HH:mm}' AND {CbxDiaSemana.Items[(CbxDiaSemana.SelectedIndex + 1) % 7]} = 1)) AND ";
+                        $"WHERE ((Inicio >= '{inicio}' AND {CbxDiaSemana.Text} = 1) OR (Inicio <= '{limite:HH:mm}' AND {CbxDiaSemana.Items[(CbxDiaSemana.SelectedIndex + 1) % 7]} = 1)) AND ";
                         ordemDia = true;
               } else
               {
                 sql +=
-                    $" FROM Torneios WHERE ((Inicio >= '{inicio}' AND {CbxDiaSemana.Text} = 1 AND Inicio <= '{temp:HH:mm}')) AND ";
+                    $" FROM Torneios WHERE ((Inicio >= '{inicio}' AND {CbxDiaSemana.Text} = 1 AND Inicio <= '{limite:HH:mm}')) AND ";
               }
                 
             }
@@ -459,10 +459,10 @@ namespace Grade
         int maxWidth = 0;
         foreach (var item in cb.Items)
         {
-            var temp = TextRenderer.MeasureText((string)item, cb.Font).Width;
-            if (temp > maxWidth)
+            var largura = TextRenderer.MeasureText((string)item, cb.Font).Width;
+            if (largura > maxWidth)
             {
-                maxWidth = temp;
+                maxWidth = largura;
             }
         }
         maxWidth = maxWidth + SystemInformation.VerticalScrollBarWidth;

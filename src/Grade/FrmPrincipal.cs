@@ -147,12 +147,12 @@ namespace Grade {
         }
          
         public void RedimDataGridViewHeight(DataGridView dgv, int linhas) {
-            int Height = 3;
+            int altura = 3;
             foreach (DataGridViewRow row in dgv.Rows) {
                 if (row.Visible == true && row.Index < linhas)
-                    Height = Height + row.Height;
+                    altura = altura + row.Height;
             }
-            dgv.Height = Height + dgv.ColumnHeadersHeight;
+            dgv.Height = altura + dgv.ColumnHeadersHeight;
         }
 
         private void BtnCadastrarTorneio_Click(object sender, EventArgs e) {
@@ -437,7 +437,7 @@ namespace Grade {
         }
 
         // Duplo clique num torneio: mais uma entrada e o buy-in debitado do bankroll do site
-        public void ImportaPremiosDoTorneio() {
+        public void RegistraEntradaNoTorneio() {
             if (GridGrade.SelectedCells.Count == 0) return;
             DataGridViewRow linha = GridGrade.Rows[GridGrade.SelectedCells[0].RowIndex];
             FuncoesSqlite.UpdateEntradasTorneio(new modelos.Torneio {

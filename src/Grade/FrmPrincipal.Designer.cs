@@ -1656,17 +1656,6 @@ namespace Grade
             this.PerformLayout();
         }
 
-
-
-
-
-
-        #region Métodos Formulário
-
-        #endregion
-
-
-
         #region Métodos Eventos
 
         private void ImgSubtraiHora_Click(object sender, EventArgs e) => SubtraiIntervaloManual();

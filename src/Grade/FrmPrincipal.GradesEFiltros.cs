@@ -44,8 +44,7 @@ namespace Grade
 
     private void ImgFiltroSalvar_Click(object sender, EventArgs e)
   {
-    var texto = Microsoft.VisualBasic.Interaction.InputBox("Digite um apelido curto para o filtro:" +
-                                                        "", "Entrada de texto", "", -1, -1);
+    var texto = Microsoft.VisualBasic.Interaction.InputBox("Digite um apelido curto para o filtro:", "Entrada de texto", "", -1, -1);
     if (texto.Length > 16)
     {
       MessageBox.Show("O apelido deve ter no máximo 16 caracteres.");
@@ -341,9 +340,7 @@ namespace Grade
             }
             try
             {
-                var dadosGrade = new System.Data.DataTable();
-                string dtFiltro = $"SELECT DISTINCT Site FROM Torneios ORDER BY Site LIMIT 10";
-                dadosGrade = FuncoesSqlite.ConsultaSQL(dtFiltro);
+                var dadosGrade = FuncoesSqlite.ConsultaSQL("SELECT DISTINCT Site FROM Torneios ORDER BY Site LIMIT 10");
                 var cont = 0;
                 foreach (System.Data.DataRow dr in dadosGrade.Rows)
                 {
@@ -439,8 +436,7 @@ namespace Grade
     {
         try
         {
-            var dtMinima = new System.Data.DataTable();
-            dtMinima = FuncoesSqlite.ConsultaSQL("SELECT MIN(Buyin) as MinBuyin, MAX(Buyin) as MaxBuyin, MIN(Field) as MinField, MAX(Field) as MaxField , MIN(Garantido) as MinGarantido, MAX(Garantido) as MaxGarantido FROM Torneios");
+            var dtMinima = FuncoesSqlite.ConsultaSQL("SELECT MIN(Buyin) as MinBuyin, MAX(Buyin) as MaxBuyin, MIN(Field) as MinField, MAX(Field) as MaxField , MIN(Garantido) as MinGarantido, MAX(Garantido) as MaxGarantido FROM Torneios");
             TxtFiltroBuyinMin.Text = dtMinima.Rows[0]["MinBuyin"].ToString();
             TxtFiltroBuyinMax.Text = dtMinima.Rows[0]["MaxBuyin"].ToString();
             TxtFiltroFieldMin.Text = dtMinima.Rows[0]["MinField"].ToString();

@@ -133,8 +133,8 @@ namespace Grade {
         }
 
         private void FrmPrincipal_Load(object sender, EventArgs e) {
-            CbxDiaSemana.Text = DateTime.Now.Hour <= DateTime.Today.AddMinutes(FrmPrincipal.Globais.Atraso).Hour ? DateTime.Now.AddDays(-1).ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "") : DateTime.Now.ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "");
-            TxtInicio.Text = DateTime.Now.AddMinutes(-FrmPrincipal.Globais.Atraso).ToString("HH:mm");
+            CbxDiaSemana.Text = DateTime.Now.Hour <= DateTime.Today.AddMinutes(Globais.Atraso).Hour ? DateTime.Now.AddDays(-1).ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "") : DateTime.Now.ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "");
+            TxtInicio.Text = DateTime.Now.AddMinutes(-Globais.Atraso).ToString("HH:mm");
             EscreveVariaveisCoresSites();
             EscreveCheckBoxSites();
             MarcaCheckBoxSites();
@@ -172,28 +172,28 @@ namespace Grade {
                 FrmCadTorneio frm = new FrmCadTorneio(this) {
                     Text = "Editar torneio"
                 };
-                FrmPrincipal.Globais.LinhaGrid = GridGrade.SelectedCells[0].RowIndex;
+                Globais.LinhaGrid = GridGrade.SelectedCells[0].RowIndex;
                 frm.LblIdTorneio.Visible = true;
                 frm.TxtIdTorneio.Visible = true;
-                frm.TxtIdTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[0].Value.ToString();
-                frm.TxtInicioTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[1].Value.ToString();
-                frm.TxtFimTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[2].Value == null ? "" : GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[2].Value.ToString();
-                frm.CbxSiteTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[3].Value.ToString();
-                frm.TxtNomeTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[4].Value.ToString();
-                frm.TxtBuyinTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[5].Value.ToString();
-                frm.TxtBlindsTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[6].Value.ToString();
-                frm.NumFieldTorneio.Value = (long)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[7].Value;
-                frm.CbxEstruturaTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[8].Value.ToString();
-                frm.CbxPrioridadeTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[9].Value.ToString();
-                frm.CbxVelocidadeTorneio.Text = GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[10].Value.ToString();
-                frm.NumGarantidoTorneio.Value = (long)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[11].Value;
-                frm.ChkSegTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[12].Value;
-                frm.ChkTerTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[13].Value;
-                frm.ChkQuaTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[14].Value;
-                frm.ChkQuiTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[15].Value;
-                frm.ChkSexTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[16].Value;
-                frm.ChkSabTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[17].Value;
-                frm.ChkDomTorneio.Checked = (bool)GridGrade.Rows[FrmPrincipal.Globais.LinhaGrid].Cells[18].Value;
+                frm.TxtIdTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[0].Value.ToString();
+                frm.TxtInicioTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[1].Value.ToString();
+                frm.TxtFimTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[2].Value == null ? "" : GridGrade.Rows[Globais.LinhaGrid].Cells[2].Value.ToString();
+                frm.CbxSiteTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[3].Value.ToString();
+                frm.TxtNomeTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[4].Value.ToString();
+                frm.TxtBuyinTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[5].Value.ToString();
+                frm.TxtBlindsTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[6].Value.ToString();
+                frm.NumFieldTorneio.Value = (long)GridGrade.Rows[Globais.LinhaGrid].Cells[7].Value;
+                frm.CbxEstruturaTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[8].Value.ToString();
+                frm.CbxPrioridadeTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[9].Value.ToString();
+                frm.CbxVelocidadeTorneio.Text = GridGrade.Rows[Globais.LinhaGrid].Cells[10].Value.ToString();
+                frm.NumGarantidoTorneio.Value = (long)GridGrade.Rows[Globais.LinhaGrid].Cells[11].Value;
+                frm.ChkSegTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[12].Value;
+                frm.ChkTerTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[13].Value;
+                frm.ChkQuaTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[14].Value;
+                frm.ChkQuiTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[15].Value;
+                frm.ChkSexTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[16].Value;
+                frm.ChkSabTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[17].Value;
+                frm.ChkDomTorneio.Checked = (bool)GridGrade.Rows[Globais.LinhaGrid].Cells[18].Value;
                 frm.Show();
             } else {
                 MessageBox.Show("Selecione a linha do torneio que quer editar");

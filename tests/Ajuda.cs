@@ -21,6 +21,7 @@ namespace Grade.Tests
             // o programa começa com os Globais zerados
             FrmPrincipal.Globais.LinhaGrid = 0;
             FrmPrincipal.Globais.atualizarConsultaGrade = false;
+            FrmPrincipal.Globais.Atraso = 100;
         }
 
         public void Dispose()

@@ -109,14 +109,27 @@ namespace Grade.Tests
         public void Csv_com_cabecalho_errado_e_recusado_e_o_exportado_volta_igual()
         {
             var errado = Path.Combine(Pasta, "errado.csv");
-            File.WriteAllLines(errado, new[] { "Hora;Fim;Site", "20:00;;PS" });
             AddTorneio("Turbo", "18:00", buyin: 11, dias: "Qua", estrutura: "Bounty");
             AddTorneio("Maratona", "13:00", site: "GG", buyin: 55.25m, field: 2500, garantido: 100000, fim: "22:00");
             var frm = AbrePrincipal();
 
-            Assert.Equal(new[] { "Arquivo inválido. Importação não realizada" },
-                Respondendo(() => Clica(frm, "BtnImportarTorneios_Click"), dialogo: Arquivo(errado)));
+            // cabeçalho de outro arquivo, ou com a primeira coluna vazia
+            foreach (var cabecalho in new[] { "Hora;Fim;Site", Cabecalho.Substring("Inicio".Length) })
+            {
+                File.WriteAllLines(errado, new[] { cabecalho, "20:00;;PS" });
+                Assert.Equal(new[] { "Arquivo inválido. Importação não realizada" },
+                    Respondendo(() => Clica(frm, "BtnImportarTorneios_Click"), dialogo: Arquivo(errado)));
+            }
             Assert.Equal(2L, Valor("SELECT COUNT(*) FROM Torneios"));
+
+            // linha com buy-in que não é número ou com colunas faltando: avisa, pula a linha e segue
+            File.WriteAllLines(errado, new[] { Cabecalho, "20:00;;PS;Caro;dez;0;100;Regular;Alta;Turbo;1000;1;1;1;1;1;1;1", "21:00;;PS;Curta",
+                "22:00;;GG;Certo;5;0;100;Regular;Alta;Turbo;1000;0;0;0;0;0;0;1" });
+            var mensagens = Respondendo(() => Clica(frm, "BtnImportarTorneios_Click"), dialogo: Arquivo(errado));
+            Assert.Equal(new[] { true, true, false }, mensagens.Select(m => m.StartsWith("Erro : ")));
+            Assert.Equal("1 linhas importadas com sucesso!", mensagens.Last());
+            Assert.Empty(Application.OpenForms.OfType<Relat.Forms.FrmEspera>());
+            Assert.Equal(3L, Valor("SELECT COUNT(*) FROM Torneios"));
 
             const string colunas = "Inicio, Fim, Site, Nome, Buyin, Blinds, Field, Estrutura, Prioridade, Velocidade, Garantido, Seg, Ter, Qua, Qui, Sex, Sab, Dom";
             var antes = Sql($"SELECT {colunas} FROM Torneios ORDER BY Nome");

@@ -82,6 +82,12 @@ namespace Grade.Tests
             frm.TxtFiltroFieldMin.Text = "200";
             Campo<CheckBox>(frm, "CbxSite0").Checked = true;
             Assert.Equal("Tarde", Linhas(frm));
+            // hora pela metade e um clique que limpa os filtros sem sair da caixa: a grade fica como está
+            inicio.Text = "21:";
+            Campo<ComboBox>(frm, "CbxDiaSemana").Text = "Seg";
+            Clica(frm, "ImgFiltroLimpa_Click");
+            Clica(frm, "ImgFiltroLimpa_Click");
+            Assert.Equal("Tarde", Linhas(frm));
 
             // só dígitos, teclas de controle e a vírgula entram
             var teclas = "1,a.\b".Select(c => new KeyPressEventArgs(c)).ToList();

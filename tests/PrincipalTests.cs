@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Xunit;
 
 namespace Grade.Tests
@@ -22,7 +23,22 @@ namespace Grade.Tests
             Assert.Equal(1000m.ToString("N2"), frm.TxtBRtotal.Text);
             Assert.False(Campo<Label>(frm, "LblAvisoConsultaVazia").Visible);
             Assert.True(Campo<Label>(frm, "LblAvisoConsultaVaziaPremio").Visible);
+            // cada consulta fecha a conexão da anterior: depois de 20 horas digitadas, o dados.sqlite segue aberto uma vez só
+            foreach (var minuto in Enumerable.Range(10, 20))
+                Campo<TextBox>(frm, "TxtInicio").Text = "22:" + minuto;
+            Assert.Equal(1, VezesAberto(Path.Combine(Pasta, "dados.sqlite")));
         }
+
+        [DllImport("libc")]
+        private static extern int readlink(string caminho, byte[] destino, int tamanho);
+
+        // Quantas vezes o processo tem o arquivo aberto (Linux)
+        private static int VezesAberto(string arquivo) => Directory.GetFiles("/proc/self/fd").Count(fd =>
+        {
+            var destino = new byte[4096];
+            var tamanho = readlink(fd, destino, destino.Length);
+            return tamanho > 0 && System.Text.Encoding.UTF8.GetString(destino, 0, tamanho) == arquivo;
+        });
 
         [Fact]
         public void J6_filtros_da_grade_limpar_e_voltar_para_agora()
@@ -44,10 +60,12 @@ namespace Grade.Tests
             estrutura.SetItemChecked(estrutura.Items.IndexOf("Bounty"), true);
             Assert.Equal("A", Linhas(frm));
 
+            // o dia da semana é o do início (agora menos o atraso): com o início à meia-noite, já é hoje
+            var agora = DateTime.Now;
+            FrmPrincipal.Globais.Atraso = agora.Hour * 60 + agora.Minute;
             Clica(frm, "ImgAtualiza_Click");
             Assert.Equal(DateTime.Now.AddMinutes(-FrmPrincipal.Globais.Atraso).ToString("HH:mm"), Campo<TextBox>(frm, "TxtInicio").Text);
-            var hoje = DateTime.Now.Hour <= 1 ? DateTime.Now.AddDays(-1) : DateTime.Now;   // até 1h ainda é a noite de ontem
-            Assert.Equal(((int)hoje.DayOfWeek + 6) % 7, Campo<ComboBox>(frm, "CbxDiaSemana").SelectedIndex);
+            Assert.Equal(((int)agora.DayOfWeek + 6) % 7, Campo<ComboBox>(frm, "CbxDiaSemana").SelectedIndex);
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace Grade
 
     private void Atualiza()
     {
-        CbxDiaSemana.Text = DateTime.Now.Hour <= DateTime.Today.AddMinutes(Globais.Atraso).Hour
+        CbxDiaSemana.Text = DateTime.Now < DateTime.Today.AddMinutes(Globais.Atraso)
             ? DateTime.Now.AddDays(-1).ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "") 
             : DateTime.Now.ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "");
 
@@ -147,7 +147,7 @@ namespace Grade
 
     public void AtualizaGradeTorneios()
     {
-        if (File.Exists("dados.sqlite") && Globais.atualizarConsultaGrade && FiltrosValidos())
+        if (File.Exists("dados.sqlite") && Globais.atualizarConsultaGrade && FiltrosValidos() && Utilitarios.ConvertHoraEmMinutos(TxtInicio.Text) >= 0)
         {
             LblAvisoConsultaVazia.Visible = false;
             bool ordemDia = false;

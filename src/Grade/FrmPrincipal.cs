@@ -133,7 +133,7 @@ namespace Grade {
         }
 
         private void FrmPrincipal_Load(object sender, EventArgs e) {
-            CbxDiaSemana.Text = DateTime.Now.Hour <= DateTime.Today.AddMinutes(Globais.Atraso).Hour ? DateTime.Now.AddDays(-1).ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "") : DateTime.Now.ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "");
+            CbxDiaSemana.Text = DateTime.Now < DateTime.Today.AddMinutes(Globais.Atraso) ? DateTime.Now.AddDays(-1).ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "") : DateTime.Now.ToString("ddd", new System.Globalization.CultureInfo("pt-BR")).Replace("á", "a").Replace(".", "");
             TxtInicio.Text = DateTime.Now.AddMinutes(-Globais.Atraso).ToString("HH:mm");
             EscreveVariaveisCoresSites();
             EscreveCheckBoxSites();
@@ -324,13 +324,13 @@ namespace Grade {
                     parser.TextFieldType = FieldType.Delimited;
                     parser.SetDelimiters(";");
                     var dados = parser.ReadFields();
-                    if (dados == null || dados.Length < 18 || (dados[0].Substring(0, 2).ToUpper() != "IN"
+                    if (dados == null || dados.Length < 18 || (!dados[0].ToUpper().StartsWith("IN", StringComparison.Ordinal)
                                                            || dados[1].ToUpper() != "FIM"
-                                                           || dados[2].Substring(0, 4).ToUpper() != "SITE"
-                                                           || (dados[3].Substring(0, 4).ToUpper() != "NOME" && dados[3].Substring(0, 4).ToUpper() != "TORN")
-                                                           || dados[4].Substring(0, 3).ToUpper() != "BUY"
-                                                           || dados[5].Substring(0, 5).ToUpper() != "BLIND"
-                                                           || dados[6].Substring(0, 5).ToUpper() != "FIELD"
+                                                           || !dados[2].ToUpper().StartsWith("SITE", StringComparison.Ordinal)
+                                                           || (!dados[3].ToUpper().StartsWith("NOME", StringComparison.Ordinal) && !dados[3].ToUpper().StartsWith("TORN", StringComparison.Ordinal))
+                                                           || !dados[4].ToUpper().StartsWith("BUY", StringComparison.Ordinal)
+                                                           || !dados[5].ToUpper().StartsWith("BLIND", StringComparison.Ordinal)
+                                                           || !dados[6].ToUpper().StartsWith("FIELD", StringComparison.Ordinal)
                                                            || dados[7].ToUpper() != "ESTRUTURA"
                                                            || dados[8].ToUpper() != "PRIORIDADE"
                                                            || dados[9].ToUpper() != "VELOCIDADE"
@@ -350,25 +350,25 @@ namespace Grade {
                     esp.Show();
                     while (!parser.EndOfData) {
                         dados = parser.ReadFields();
-                        string inicio = dados?[0] ?? "";
-                        string fim = dados?[1] ?? "";
-                        string site = dados?[2] ?? "";
-                        string nome = dados?[3] ?? "";
-                        decimal buyin = string.IsNullOrEmpty(dados?[4]) ? 0 : decimal.Parse(dados[4]);
-                        decimal blinds = string.IsNullOrEmpty(dados?[5]) ? 0 : decimal.Parse(dados[5]);
-                        int field = string.IsNullOrEmpty(dados?[6]) ? 0 : int.Parse(dados[6]);
-                        string estrutura = dados?[7] ?? "";
-                        string prioridade = dados?[8] ?? "";
-                        string velocidade = dados?[9] ?? "";
-                        int garantido = string.IsNullOrEmpty(dados?[10]) ? 0 : int.Parse(dados[10]);
-                        bool seg = dados?[11] == "1" || dados?[11] == "True" ? true : false;
-                        bool ter = dados?[12] == "1" || dados?[12] == "True" ? true : false;
-                        bool qua = dados?[13] == "1" || dados?[13] == "True" ? true : false;
-                        bool qui = dados?[14] == "1" || dados?[14] == "True" ? true : false;
-                        bool sex = dados?[15] == "1" || dados?[15] == "True" ? true : false;
-                        bool sab = dados?[16] == "1" || dados?[16] == "True" ? true : false;
-                        bool dom = dados?[17] == "1" || dados?[17] == "True" ? true : false;
                         try {
+                            string inicio = dados?[0] ?? "";
+                            string fim = dados?[1] ?? "";
+                            string site = dados?[2] ?? "";
+                            string nome = dados?[3] ?? "";
+                            decimal buyin = string.IsNullOrEmpty(dados?[4]) ? 0 : decimal.Parse(dados[4]);
+                            decimal blinds = string.IsNullOrEmpty(dados?[5]) ? 0 : decimal.Parse(dados[5]);
+                            int field = string.IsNullOrEmpty(dados?[6]) ? 0 : int.Parse(dados[6]);
+                            string estrutura = dados?[7] ?? "";
+                            string prioridade = dados?[8] ?? "";
+                            string velocidade = dados?[9] ?? "";
+                            int garantido = string.IsNullOrEmpty(dados?[10]) ? 0 : int.Parse(dados[10]);
+                            bool seg = dados?[11] == "1" || dados?[11] == "True" ? true : false;
+                            bool ter = dados?[12] == "1" || dados?[12] == "True" ? true : false;
+                            bool qua = dados?[13] == "1" || dados?[13] == "True" ? true : false;
+                            bool qui = dados?[14] == "1" || dados?[14] == "True" ? true : false;
+                            bool sex = dados?[15] == "1" || dados?[15] == "True" ? true : false;
+                            bool sab = dados?[16] == "1" || dados?[16] == "True" ? true : false;
+                            bool dom = dados?[17] == "1" || dados?[17] == "True" ? true : false;
                             FuncoesSqlite.AddTorneio(new modelos.Torneio {
                                 Nome = nome,
                                 Inicio = inicio,

@@ -17,6 +17,7 @@ namespace Grade
 
         private static SQLiteConnection DbConnection()
         {
+            sqliteConnection?.Dispose();
             sqliteConnection = new SQLiteConnection("Data Source=dados.sqlite;");
             sqliteConnection.Open();
             return sqliteConnection;
@@ -123,7 +124,7 @@ namespace Grade
                 using (SQLiteCommand command = DbConnection().CreateCommand())
                 {
                     command.CommandText = SQLquery;
-                    SQLiteDataAdapter sqlda = new SQLiteDataAdapter(command.CommandText, DbConnection());
+                    using SQLiteDataAdapter sqlda = new SQLiteDataAdapter(command.CommandText, DbConnection());
                     sqlda.Fill(dataTable);
                     return dataTable;
                 }

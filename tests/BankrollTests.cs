@@ -34,6 +34,13 @@ namespace Grade.Tests
             Assert.Equal("1000 10 -10 990 1", Banca());
             Assert.Equal((990m.ToString("N2"), "1", 10m.ToString("N2"), "300"),
                 (frm.TxtAtualTotal.Text, frm.TxtTorneiosTotal.Text, frm.TxtBuyinMedio.Text, frm.TxtFieldMedio.Text));
+
+            // o torneio jogado é excluído: o programa ainda abre, e o site segue contando a entrada
+            Seleciona(frm.GridGrade, 0);
+            Respondendo(() => Clica(frm, "BtnExcluirTorneio_Click"));
+            var reaberto = AbrePrincipal();
+            Assert.Equal("1", reaberto.TxtTorneiosTotal.Text);
+            Assert.True(Campo<Label>(reaberto, "LblAvisoConsultaVaziaPremio").Visible);   // a carga foi até o fim
         }
 
         [Fact]

@@ -279,7 +279,7 @@ namespace Grade
                 {
                     TxtBuyinMedio.Text = (somabuyin / somatorneios).ToString("N2");
                     var dtAvgField = FuncoesSqlite.ConsultaSQL("SELECT (SUM(Field * Entradas) / SUM(Entradas)) AS AvgField FROM Torneios where Entradas > 0");
-                    if (dtAvgField.Rows.Count > 0)
+                    if (dtAvgField.Rows[0]["AvgField"] != DBNull.Value)
                     {
                         TxtFieldMedio.Text = ((int)Math.Round(Convert.ToDouble(dtAvgField.Rows[0]["AvgField"]))).ToString();
                     }

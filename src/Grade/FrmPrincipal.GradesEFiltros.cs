@@ -147,7 +147,7 @@ namespace Grade
 
     public void AtualizaGradeTorneios()
     {
-        if (File.Exists("dados.sqlite") && Globais.atualizarConsultaGrade && FiltrosValidos() && Utilitarios.ConvertHoraEmMinutos(TxtInicio.Text) >= 0)
+        if (File.Exists("dados.sqlite") && Globais.atualizarConsultaGrade && FiltrosValidos() && inicioValido)
         {
             LblAvisoConsultaVazia.Visible = false;
             bool ordemDia = false;
@@ -554,10 +554,7 @@ namespace Grade
 
     public void AtualizaTudo()
     {
-        if (inicioValido)
-        {
-            AtualizaGradeTorneios();
-        }
+        AtualizaGradeTorneios();
     }
 
     private bool FiltrosValidos()
